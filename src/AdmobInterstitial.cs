@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-
-using UnityEngine;
 public class AdmobInterstitial : MonoBehaviour
 {
     private static AdmobInterstitial s_Controller;
